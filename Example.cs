@@ -1,0 +1,2 @@
+// Does the game's part: its invite button calls this.
+FBInvite.AppInvite();

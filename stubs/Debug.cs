@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine's Debug, which can't be had here.
+namespace UnityEngine;
+
+public static class Debug
+{
+    public static void Log(object message) => System.Console.WriteLine(message);
+
+    public static void LogError(object message) => System.Console.Error.WriteLine(message);
+}
